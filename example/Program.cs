@@ -5,15 +5,17 @@ namespace ToolsGuanJia
 {
     /// <summary>
     /// Runs each argument through LoginInfo.ExecuteQuery, then lists what the five jobs read.
-    /// Run from the repository root, where data\netbardb.mdb is made from data\netbardb.sql.
+    /// The database, data\netbardb.mdb in the program's folder, is made from the data\netbardb.sql
+    /// shipped beside it.
     /// </summary>
     class Program
     {
         static void Main(string[] args)
         {
-            if (!File.Exists(Path.Combine("data", "netbardb.mdb")))
+            string data = Path.Combine(AppContext.BaseDirectory, "data");
+            if (!File.Exists(Path.Combine(data, "netbardb.mdb")))
             {
-                foreach (string statement in File.ReadAllText(Path.Combine("data", "netbardb.sql")).Split(';'))
+                foreach (string statement in File.ReadAllText(Path.Combine(data, "netbardb.sql")).Split(';'))
                 {
                     LoginInfo.ExecuteQuery(statement);
                 }

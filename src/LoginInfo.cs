@@ -147,11 +147,11 @@ namespace ToolsGuanJia
        public static List<Classify> GetLei()
        {
            List<Classify> list = new List<Classify>();
-           OleDbConnection conn = new OleDbConnection(conStr);
+           using OleDbConnection conn = new OleDbConnection(conStr);
            conn.Open();
            string sql = "select * from lei ";
            OleDbCommand com = new OleDbCommand(sql, conn);
-           OleDbDataReader reader = com.ExecuteReader();
+           using OleDbDataReader reader = com.ExecuteReader();
            while (reader.Read())
            {
                Classify c1 = new Classify();
@@ -166,13 +166,13 @@ namespace ToolsGuanJia
        public static List<DcardLei> GetLeiCard()
        {
            List<DcardLei> list = new List<DcardLei>();
-           OleDbConnection conn = new OleDbConnection(conStr);
+           using OleDbConnection conn = new OleDbConnection(conStr);
            conn.Open();
            // Only rows with over = 1 are listed. There is no ORDER BY, so the order is whatever
            // the database returns.
            string sql = "select * from cardproduct where over =1";
            OleDbCommand com = new OleDbCommand(sql, conn);
-           OleDbDataReader reader = com.ExecuteReader();
+           using OleDbDataReader reader = com.ExecuteReader();
            while (reader.Read())
            {
                DcardLei c1 = new DcardLei();
@@ -191,13 +191,13 @@ namespace ToolsGuanJia
        public static List<DcardInfo> GetProd4(int ooo2)
        {
            List<DcardInfo> list = new List<DcardInfo>();
-           OleDbConnection conn = new OleDbConnection(conStr);
+           using OleDbConnection conn = new OleDbConnection(conStr);
            conn.Open();
            // The inner join drops cards whose CardCid has no matching lei row. The int is written
            // straight into the SQL text.
            string sql = "SELECT lei.*, cardProduct.* FROM lei INNER JOIN cardProduct ON lei.LeiId = cardProduct.CardCid where LeiId= " + ooo2 + " and  cardProduct.over =1 ";
            OleDbCommand com = new OleDbCommand(sql, conn);
-           OleDbDataReader reader = com.ExecuteReader();
+           using OleDbDataReader reader = com.ExecuteReader();
            while (reader.Read())
            {
                DcardInfo c1 = new DcardInfo();
@@ -240,13 +240,13 @@ namespace ToolsGuanJia
        public static DcardInfo GetCaiGouBiao(int p4)
        {
            DcardInfo c1 = new DcardInfo();
-           OleDbConnection conn = new OleDbConnection(DBHelper.conStr);
+           using OleDbConnection conn = new OleDbConnection(DBHelper.conStr);
            conn.Open();
            // Only products with Over = 1 are matched, and only through the lei join, so a product
            // whose CardCid has no lei row is not found.
            string sql = string.Format("SELECT lei.*, cardProduct.* FROM lei INNER JOIN cardProduct ON lei.LeiId = cardProduct.CardCid  where Over = 1  and  CardId = " + p4 + "");
            OleDbCommand com = new OleDbCommand(sql, conn);
-           OleDbDataReader reader = com.ExecuteReader();
+           using OleDbDataReader reader = com.ExecuteReader();
            while (reader.Read())
            {
                c1.LeiName = reader["LeiName"].ToString();

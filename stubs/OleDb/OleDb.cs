@@ -7,7 +7,7 @@ using Microsoft.Data.Sqlite;
 
 namespace System.Data.OleDb
 {
-    public class OleDbConnection
+    public class OleDbConnection : IDisposable
     {
         internal readonly SqliteConnection Sqlite;
 
@@ -33,6 +33,11 @@ namespace System.Data.OleDb
         {
             Sqlite.Close();
         }
+
+        public void Dispose()
+        {
+            Sqlite.Dispose();
+        }
     }
 
     public class OleDbCommand
@@ -55,7 +60,7 @@ namespace System.Data.OleDb
         }
     }
 
-    public class OleDbDataReader
+    public class OleDbDataReader : IDisposable
     {
         private readonly SqliteDataReader reader;
 
@@ -77,6 +82,11 @@ namespace System.Data.OleDb
         public void Close()
         {
             reader.Close();
+        }
+
+        public void Dispose()
+        {
+            reader.Dispose();
         }
     }
 }

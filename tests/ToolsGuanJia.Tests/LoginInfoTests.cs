@@ -6,23 +6,16 @@ using Xunit;
 namespace ToolsGuanJia.Tests
 {
     /// <summary>
-    /// DBHelper.conStr reads the working directory once, so this makes a fresh temporary folder
-    /// the working directory before the first LoginInfo call, builds the tables from the shipped
-    /// data/netbardb.sql there and puts in the rows that every test reads.
+    /// Replaces the database in the test program's data folder with a fresh one, built from the
+    /// data/netbardb.sql shipped there, and puts in the rows that every test reads.
     /// </summary>
     public class DatabaseFixture
     {
         public DatabaseFixture()
         {
-            string root = AppContext.BaseDirectory;
-            while (!File.Exists(Path.Combine(root, "data", "netbardb.sql")))
-            {
-                root = Path.GetDirectoryName(root);
-            }
-            string work = Directory.CreateTempSubdirectory("toolsguanjia").FullName;
-            Directory.CreateDirectory(Path.Combine(work, "data"));
-            Directory.SetCurrentDirectory(work);
-            foreach (string statement in File.ReadAllText(Path.Combine(root, "data", "netbardb.sql")).Split(';'))
+            string data = Path.Combine(AppContext.BaseDirectory, "data");
+            File.Delete(Path.Combine(data, "netbardb.mdb"));
+            foreach (string statement in File.ReadAllText(Path.Combine(data, "netbardb.sql")).Split(';'))
             {
                 LoginInfo.ExecuteQuery(statement);
             }
