@@ -185,17 +185,17 @@ namespace ToolsGuanJia
            return list;
        }
        /// <summary>
-       /// Returns the active cards (over = 1) of the category ooo2, or an empty list when there are
+       /// Returns the active cards (over = 1) of the category leiId, or an empty list when there are
        /// none.
        /// </summary>
-       public static List<DcardInfo> GetProd4(int ooo2)
+       public static List<DcardInfo> GetProd4(int leiId)
        {
            List<DcardInfo> list = new List<DcardInfo>();
            using OleDbConnection conn = new OleDbConnection(conStr);
            conn.Open();
            // The inner join drops cards whose CardCid has no matching lei row. The int is written
            // straight into the SQL text.
-           string sql = "SELECT lei.*, cardProduct.* FROM lei INNER JOIN cardProduct ON lei.LeiId = cardProduct.CardCid where LeiId= " + ooo2 + " and  cardProduct.over =1 ";
+           string sql = "SELECT lei.*, cardProduct.* FROM lei INNER JOIN cardProduct ON lei.LeiId = cardProduct.CardCid where LeiId= " + leiId + " and  cardProduct.over =1 ";
            OleDbCommand com = new OleDbCommand(sql, conn);
            using OleDbDataReader reader = com.ExecuteReader();
            while (reader.Read())
@@ -237,14 +237,14 @@ namespace ToolsGuanJia
        /// Always returns an object, never null. If no active row matches, its fields keep their
        /// defaults. If several rows match, the last row read wins.
        /// </summary>
-       public static DcardInfo GetCaiGouBiao(int p4)
+       public static DcardInfo GetCaiGouBiao(int cardId)
        {
            DcardInfo c1 = new DcardInfo();
            using OleDbConnection conn = new OleDbConnection(DBHelper.conStr);
            conn.Open();
            // Only products with Over = 1 are matched, and only through the lei join, so a product
            // whose CardCid has no lei row is not found.
-           string sql = string.Format("SELECT lei.*, cardProduct.* FROM lei INNER JOIN cardProduct ON lei.LeiId = cardProduct.CardCid  where Over = 1  and  CardId = " + p4 + "");
+           string sql = string.Format("SELECT lei.*, cardProduct.* FROM lei INNER JOIN cardProduct ON lei.LeiId = cardProduct.CardCid  where Over = 1  and  CardId = " + cardId + "");
            OleDbCommand com = new OleDbCommand(sql, conn);
            using OleDbDataReader reader = com.ExecuteReader();
            while (reader.Read())
