@@ -244,7 +244,7 @@ namespace ToolsGuanJia
            conn.Open();
            // Only products with Over = 1 are matched, and only through the lei join, so a product
            // whose CardCid has no lei row is not found.
-           string sql = string.Format("SELECT lei.*, cardProduct.* FROM lei INNER JOIN cardProduct ON lei.LeiId = cardProduct.CardCid  where Over = 1  and  CardId = " + cardId + "");
+           string sql = "SELECT lei.*, cardProduct.* FROM lei INNER JOIN cardProduct ON lei.LeiId = cardProduct.CardCid  where Over = 1  and  CardId = " + cardId;
            OleDbCommand com = new OleDbCommand(sql, conn);
            using OleDbDataReader reader = com.ExecuteReader();
            while (reader.Read())
